@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,22 +55,7 @@ namespace WinControl.Tests
             SSMCalendar calendar = Open("2025-12-05", out form);
             using (form)
             {
-                Ui.MouseDown(Ui.Find<PictureBox>(calendar, "btnMonthNext"));
-                Assert.Equal("2026", Ui.Find<Label>(calendar, "lblYear").Text);
-                Assert.Equal("1", Ui.Find<Label>(calendar, "lblMonth").Text);
-                Assert.Equal("2026-01-31", Ui.Day(calendar, "31").Tag);
-
-                Ui.MouseDown(Ui.Find<PictureBox>(calendar, "btnMonthPrev"));
-                Assert.Equal("2025", Ui.Find<Label>(calendar, "lblYear").Text);
-                Assert.Equal("12", Ui.Find<Label>(calendar, "lblMonth").Text);
-
-                Ui.MouseDown(Ui.Find<PictureBox>(calendar, "btnYearNext"));
-                Assert.Equal("2026-12-01", Ui.Day(calendar, "1").Tag);
-
-                Ui.MouseDown(Ui.Find<PictureBox>(calendar, "btnYearPrev"));
-                Ui.MouseDown(Ui.Find<PictureBox>(calendar, "btnYearPrev"));
-                Assert.Equal("2024", Ui.Find<Label>(calendar, "lblYear").Text);
-                Assert.Equal("2024-12-01", Ui.Day(calendar, "1").Tag);
+                Ui.AssertStepsAcrossAYearEnd(calendar, "btnMonthNext", "btnMonthPrev", "btnYearNext", "btnYearPrev");
             }
         }
 
@@ -105,12 +89,7 @@ namespace WinControl.Tests
             SSMCalendar calendar = Open(date, out form);
             using (form)
             {
-                TableLayoutPanel grid = Ui.Find<TableLayoutPanel>(calendar, "tlpCalendar");
-
-                Assert.Equal(weeks + 1, grid.RowCount);
-                Label last = grid.Controls.OfType<Label>().Last();
-                Assert.Equal(lastDay, last.Text);
-                Assert.Equal(new TableLayoutPanelCellPosition(lastColumn, weeks), grid.GetCellPosition(last));
+                Ui.AssertMonthGrid(calendar, weeks, lastDay, lastColumn);
             }
         }
     }

@@ -36,6 +36,40 @@ namespace WinControl.Tests
             return Find<TableLayoutPanel>(calendar, "tlpCalendar").Controls.OfType<Label>().Single(l => l.Text == day);
         }
 
+        /// <summary>
+        /// The checks that both calendars share: opened on 2025-12-05, their buttons step across
+        /// the year end.
+        /// </summary>
+        public static void AssertStepsAcrossAYearEnd(Control calendar, string nextMonth, string prevMonth, string nextYear, string prevYear)
+        {
+            MouseDown(Find<Control>(calendar, nextMonth));
+            Assert.Equal("2026", Find<Label>(calendar, "lblYear").Text);
+            Assert.Equal("1", Find<Label>(calendar, "lblMonth").Text);
+            Assert.Equal("2026-01-31", Day(calendar, "31").Tag);
+
+            MouseDown(Find<Control>(calendar, prevMonth));
+            Assert.Equal("2025", Find<Label>(calendar, "lblYear").Text);
+            Assert.Equal("12", Find<Label>(calendar, "lblMonth").Text);
+
+            MouseDown(Find<Control>(calendar, nextYear));
+            Assert.Equal("2026-12-01", Day(calendar, "1").Tag);
+
+            MouseDown(Find<Control>(calendar, prevYear));
+            MouseDown(Find<Control>(calendar, prevYear));
+            Assert.Equal("2024", Find<Label>(calendar, "lblYear").Text);
+            Assert.Equal("2024-12-01", Day(calendar, "1").Tag);
+        }
+
+        public static void AssertMonthGrid(Control calendar, int weeks, string lastDay, int lastColumn)
+        {
+            TableLayoutPanel grid = Find<TableLayoutPanel>(calendar, "tlpCalendar");
+
+            Assert.Equal(weeks + 1, grid.RowCount);
+            Label last = grid.Controls.OfType<Label>().Last();
+            Assert.Equal(lastDay, last.Text);
+            Assert.Equal(new TableLayoutPanelCellPosition(lastColumn, weeks), grid.GetCellPosition(last));
+        }
+
         public static Form Show(params Control[] controls)
         {
             Form form = new Form();

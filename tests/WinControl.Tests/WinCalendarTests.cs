@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,22 +25,7 @@ namespace WinControl.Tests
         {
             WinCalendar calendar = new WinCalendar(new Label { Text = "2025-12-05" });
 
-            Ui.MouseDown(Ui.Find<Button>(calendar, "btnNextM"));
-            Assert.Equal("2026", Ui.Find<Label>(calendar, "lblYear").Text);
-            Assert.Equal("1", Ui.Find<Label>(calendar, "lblMonth").Text);
-            Assert.Equal("2026-01-31", Ui.Day(calendar, "31").Tag);
-
-            Ui.MouseDown(Ui.Find<Button>(calendar, "btnPrevM"));
-            Assert.Equal("2025", Ui.Find<Label>(calendar, "lblYear").Text);
-            Assert.Equal("12", Ui.Find<Label>(calendar, "lblMonth").Text);
-
-            Ui.MouseDown(Ui.Find<Button>(calendar, "btnNextY"));
-            Assert.Equal("2026-12-01", Ui.Day(calendar, "1").Tag);
-
-            Ui.MouseDown(Ui.Find<Button>(calendar, "btnPrevY"));
-            Ui.MouseDown(Ui.Find<Button>(calendar, "btnPrevY"));
-            Assert.Equal("2024", Ui.Find<Label>(calendar, "lblYear").Text);
-            Assert.Equal("2024-12-01", Ui.Day(calendar, "1").Tag);
+            Ui.AssertStepsAcrossAYearEnd(calendar, "btnNextM", "btnPrevM", "btnNextY", "btnPrevY");
         }
 
         [Fact]
@@ -79,13 +63,7 @@ namespace WinControl.Tests
         [InlineData("2026-08-01", 6, "31", 1)]
         public void MonthGridHasTheWeekRowsAndTheLastDay(string date, int weeks, string lastDay, int lastColumn)
         {
-            WinCalendar calendar = new WinCalendar(new Label { Text = date });
-            TableLayoutPanel grid = Ui.Find<TableLayoutPanel>(calendar, "tlpCalendar");
-
-            Assert.Equal(weeks + 1, grid.RowCount);
-            Label last = grid.Controls.OfType<Label>().Last();
-            Assert.Equal(lastDay, last.Text);
-            Assert.Equal(new TableLayoutPanelCellPosition(lastColumn, weeks), grid.GetCellPosition(last));
+            Ui.AssertMonthGrid(new WinCalendar(new Label { Text = date }), weeks, lastDay, lastColumn);
         }
     }
 }
