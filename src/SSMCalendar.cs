@@ -135,6 +135,13 @@ namespace WinControl
             //---------------------------
             // Layout 지우기
             //---------------------------
+            // The old labels and their fonts are disposed so their handles are freed.
+            for (int k = tlpCalendar.Controls.Count - 1; k >= 0; k--)
+            {
+                Font oldFont = tlpCalendar.Controls[k].Font;
+                tlpCalendar.Controls[k].Dispose();
+                oldFont.Dispose();
+            }
             tlpCalendar.Controls.Clear();
             tlpCalendar.RowStyles.Clear();
 
@@ -317,11 +324,13 @@ namespace WinControl
             Graphics g = e.Graphics;
 
             g.DrawRectangle(pen, e.CellBounds.Location.X + 1, e.CellBounds.Location.Y + 1, e.CellBounds.Width, e.CellBounds.Height);
+            pen.Dispose();
 
             if (e.Row == 0)
             {
                 SolidBrush brush = new SolidBrush(Color.FromArgb(230, 235, 239));
                 g.FillRectangle(brush, e.CellBounds.Location.X, e.CellBounds.Location.Y, e.CellBounds.Width, e.CellBounds.Height);
+                brush.Dispose();
             }
         }
 
@@ -405,6 +414,7 @@ namespace WinControl
 
             // The pen is 2 wide, so the frame is drawn 1 pixel outside the grid on every side.
             g.DrawRectangle(pen, tlpCalendar.Location.X - 1, tlpCalendar.Location.Y - 1, tlpCalendar.Width + 2, tlpCalendar.Height + 2);
+            pen.Dispose();
         }
 
 

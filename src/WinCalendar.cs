@@ -279,6 +279,13 @@ namespace WinControl
             {
                 if (nStartDay + nMod > 7) nRows = nDiv + 2; else nRows = nDiv + 1;
             } nRows++;
+            // The old day labels and their fonts are disposed so their handles are freed.
+            for (int k = tlpCalendar.Controls.Count - 1; k >= 0; k--)
+            {
+                Font oldFont = tlpCalendar.Controls[k].Font;
+                tlpCalendar.Controls[k].Dispose();
+                oldFont.Dispose();
+            }
             tlpCalendar.Controls.Clear();
             // Old row styles are cleared so they don't pile up each time the month changes.
             tlpCalendar.RowStyles.Clear();
