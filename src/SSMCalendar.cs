@@ -76,13 +76,11 @@ namespace WinControl
                     nMonth = cDate.Month;
                     curDay = cDate.Day;
                 }
-                catch (Exception Excp)
+                catch (Exception)
                 {
                     nYear = DateTime.Now.Year;
                     nMonth = DateTime.Now.Month;
                     curDay = DateTime.Now.Day;
-
-                    string error = Excp.Message;
                 }
             }
 
@@ -95,16 +93,16 @@ namespace WinControl
 
         private void SetCalendar()
         {
-            DateTime dstDate = new DateTime(nYear, nMonth, 1);
+            DateTime firstDate = new DateTime(nYear, nMonth, 1);
 
             int days = DateTime.DaysInMonth(nYear, nMonth);
-            int firstday = (int)dstDate.DayOfWeek;
+            int firstday = (int)firstDate.DayOfWeek;
 
-            // Weeks needed for the month. For 31 days, day = 4 full weeks and left = 3 days over.
-            int day = (int)Math.Floor((double)(days / 7));
+            // Weeks needed for the month. For 31 days, weeks = 4 full weeks and left = 3 days over.
+            int weeks = days / 7;
             int left = days % 7;
             int nRows = 0;
-            int nCol = 0;
+            int nDay = 0;
 
             // The load panel stays visible while the grid is rebuilt.
             pnlLoad.Visible = true;
@@ -117,16 +115,16 @@ namespace WinControl
             if (firstday > 0)
             {
                 if (firstday + left > 7)
-                    nRows = day + 2;
+                    nRows = weeks + 2;
                 else
-                    nRows = day + 1;
+                    nRows = weeks + 1;
             }
             else
             {
                 if (left > 0)
-                    nRows = day + 1;
+                    nRows = weeks + 1;
                 else
-                    nRows = day;
+                    nRows = weeks;
             }
 
             // One more row for the weekday header at row 0.
@@ -146,7 +144,7 @@ namespace WinControl
             tlpCalendar.RowStyles.Clear();
 
             //---------------------------
-            // Loyout 그리기
+            // Layout 그리기
             //---------------------------
             tlpCalendar.ColumnCount = 7;
             // This count must match the month exactly. A day past the month in any row but the
@@ -162,11 +160,11 @@ namespace WinControl
                 {
                     // Rows share 100% evenly and the header gives up 4.8 points. With 7 rows each
                     // row is about 14.29% and the header about 9.49%.
-                    nRowSize = float.Parse((1 / double.Parse(nRows.ToString()) * 100).ToString()) - 4.8f;
+                    nRowSize = (float)(100.0 / nRows) - 4.8f;
                 }
                 else
                 {
-                    nRowSize = float.Parse((1 / double.Parse(nRows.ToString()) * 100).ToString());
+                    nRowSize = (float)(100.0 / nRows);
                 }
 
 
@@ -215,15 +213,15 @@ namespace WinControl
                     }
                     else
                     {
-                        nCol = nCol + 1;
+                        nDay = nDay + 1;
                         // The last row stops once the month's days run out, leaving trailing cells
                         // empty.
-                        if (i == nRows - 1 && nCol > days)
+                        if (i == nRows - 1 && nDay > days)
                         {
                             break;
                         }
 
-                        DateTime val = new DateTime(nYear, nMonth, nCol);
+                        DateTime val = new DateTime(nYear, nMonth, nDay);
                         // This date string becomes the label Tag, which SelectDate copies into
                         // SelectedDate.
                         cDay = val.ToString("yyyy-MM-dd");
@@ -259,14 +257,14 @@ namespace WinControl
                     {
                         // Only the day number is compared, so the same day is marked in every
                         // month that is shown.
-                        if (nCol.ToString() == curDay.ToString())
+                        if (nDay == curDay)
                         {
                             _label.BackColor = Color.FromArgb(255, 102, 0);
                             _label.ForeColor = Color.White;
                         }
 
                         _label.Font = new Font("Verdana", 16);
-                        _label.Text = nCol.ToString();
+                        _label.Text = nDay.ToString();
                         _label.Tag = cDay;
                         // Only day labels get a handler. Header labels carry an empty Tag and
                         // cannot be picked.
@@ -295,10 +293,10 @@ namespace WinControl
         {
             try
             {
-                Label value = (Label)sender;
+                Label label = (Label)sender;
                 // SelectedDate is updated before the event fires, so handlers can read the new
                 // value.
-                ginputDate = value.Tag.ToString();
+                ginputDate = label.Tag.ToString();
 
                 if (onSelectedDate != null)
                 {
