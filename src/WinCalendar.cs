@@ -258,12 +258,12 @@ namespace WinControl
 
         private void SetCalendar()
         {
-            DateTime FirstDay = new DateTime(nYear, nMonth, 1);
+            DateTime firstDay = new DateTime(nYear, nMonth, 1);
             int nDays = DateTime.DaysInMonth(nYear, nMonth);  // 현재년월의 max 일 구하기
 
-            int nStartDay = (int)FirstDay.DayOfWeek; //해당월의 1일의 요일 구하기
+            int nStartDay = (int)firstDay.DayOfWeek; //해당월의 1일의 요일 구하기
 
-            int nDiv = (int)Math.Floor((double)(nDays / 7));
+            int nDiv = nDays / 7;
             int nMod = nDays % 7;
             int nRows = 0;
             int nD = 0;
@@ -278,7 +278,8 @@ namespace WinControl
             else
             {
                 if (nStartDay + nMod > 7) nRows = nDiv + 2; else nRows = nDiv + 1;
-            } nRows++;
+            }
+            nRows++;
             // The old day labels and their fonts are disposed so their handles are freed.
             for (int k = tlpCalendar.Controls.Count - 1; k >= 0; k--)
             {
@@ -293,7 +294,7 @@ namespace WinControl
             tlpCalendar.RowCount = nRows;
 
             // Each row gets an equal percentage, 100 / nRows, for example 14.2857 with 7 rows.
-            float PerCell = float.Parse((1.0 / double.Parse(nRows.ToString()) * 100.0).ToString());
+            float PerCell = (float)(100.0 / nRows);
 
             string strDays = string.Empty;
             for (int i = 0; i < nRows; i++)
@@ -336,16 +337,16 @@ namespace WinControl
                         strDays = dt.ToString("yyyy-MM-dd");
                     }
 
-                    Color cRed;
+                    Color color;
                     // Sunday, column 0, is drawn in red.
-                    if (j == 0) cRed = System.Drawing.Color.Red;
-                    else cRed = System.Drawing.Color.Black;
+                    if (j == 0) color = System.Drawing.Color.Red;
+                    else color = System.Drawing.Color.Black;
 
                     Label winDate = new Label();
 
 
                     winDate.BackColor = System.Drawing.Color.Transparent;
-                    winDate.ForeColor = cRed;
+                    winDate.ForeColor = color;
                     winDate.Font = new System.Drawing.Font("맑은고딕", 24F, System.Drawing.FontStyle.Bold);
                     winDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                     winDate.Width = 70;
@@ -446,9 +447,9 @@ namespace WinControl
 
         private void DayDoubleClick(object sender, EventArgs e)
         {
-            Label btnSender = (Label)sender;
+            Label label = (Label)sender;
 
-            this.ctlDate.Text = btnSender.Tag.ToString();
+            this.ctlDate.Text = label.Tag.ToString();
             // The caller sees OK for both a picked day and Clear, and Cancel for Cancel.
             this.DialogResult = DialogResult.OK;
             this.Close();
