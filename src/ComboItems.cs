@@ -5,11 +5,11 @@ namespace WinControl
 {
     public class ComboItems
     {
-        private List<Comboitem> item = null;
+        private List<Comboitem> items = null;
 
         public ComboItems()
         {
-            item = new List<Comboitem>();
+            items = new List<Comboitem>();
         }
         
         /// <summary>
@@ -22,10 +22,10 @@ namespace WinControl
             // Null and empty keys are dropped silently. Duplicate keys are kept.
             if (!string.IsNullOrEmpty(strKey))
             {
-                Comboitem item1 = new Comboitem();
-                item1.strKey = strKey;
-                item1.strValue = strValue;
-                item.Add(item1);
+                Comboitem item = new Comboitem();
+                item.strKey = strKey;
+                item.strValue = strValue;
+                items.Add(item);
             }
         }
 
@@ -33,7 +33,7 @@ namespace WinControl
         {
             get
             {
-                return item.Count;
+                return items.Count;
             }
         }
 
@@ -41,7 +41,7 @@ namespace WinControl
 
         public void Clear()
         {
-            item.Clear();
+            items.Clear();
             // Raised after emptying, so handlers already see Count as 0. It fires even when the
             // list was already empty.
             if (ClearedData != null)
@@ -52,7 +52,7 @@ namespace WinControl
         public Comboitem GetItem(int index)
         {
             // Throws ArgumentOutOfRangeException outside 0 to Count - 1.
-            return  item[index] ;
+            return  items[index] ;
         }
 
         /// <summary>
@@ -62,14 +62,14 @@ namespace WinControl
         /// <returns></returns>
         public string GetValue(string strKey)
         {
-            for (int i = 0; i < item.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
-                Comboitem its = item[i];
+                Comboitem item = items[i];
                 // Case-sensitive ordinal match. With duplicate keys the first wins, and a miss
                 // returns "", the same as a stored empty value.
-                if (strKey == its.strKey)
+                if (strKey == item.strKey)
                 {
-                    return its.strValue;
+                    return item.strValue;
                 }
             }
             return "";
@@ -77,13 +77,13 @@ namespace WinControl
 
         public string GetTextByValue(string val) 
         {
-            for (int i = 0; i < item.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
-                Comboitem its = item[i];
+                Comboitem item = items[i];
                 // A null val matches the first item whose value is null.
-                if (val == its.strValue)
+                if (val == item.strValue)
                 {
-                    return its.strKey;
+                    return item.strKey;
                 }
             }
             return "";
