@@ -1116,7 +1116,7 @@ namespace WinControl
             if (Close != null)
                 Close(sender, e);
         }
-                        /// <summary> 
+        /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing)
