@@ -73,9 +73,8 @@ namespace WinControl.Tests
             using (Open(out textBox, out keyBoard))
             {
                 List<string> seen = new List<string>();
-                SSMVirtualKeyBoard shown = keyBoard;
-                keyBoard.VirtualKeyVisibleOnClick += (s, e) => seen.Add("VirtualKeyVisibleOnClick " + shown.Visible);
-                keyBoard.Close += (s, e) => seen.Add("Close " + shown.Visible);
+                keyBoard.VirtualKeyVisibleOnClick += (s, e) => seen.Add("VirtualKeyVisibleOnClick " + keyBoard.Visible);
+                keyBoard.Close += (s, e) => seen.Add("Close " + keyBoard.Visible);
 
                 Ui.MouseDown(Ui.Find<PictureBox>(keyBoard, "pic_key_close"));
 
